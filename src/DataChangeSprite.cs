@@ -1,0 +1,11 @@
+using System;
+
+/// <summary>
+/// Enemy spawn percentages that apply from distanceTo onward.
+/// </summary>
+[Serializable]
+public class DataChangeSprite
+{
+    public int distanceTo;
+    public EnemyNormalSpawnPercentDictionary enemyNormalSpawn;
+}

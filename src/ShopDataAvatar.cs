@@ -1,0 +1,14 @@
+using UnityEngine;
+
+using Sirenix.OdinInspector;
+using Sirenix.Serialization;
+using MivoVex;
+
+/// <summary>
+/// Shop avatar; isBaseAvatar defaults to true on new assets.
+/// </summary>
+[CreateAssetMenu(menuName = "DataShop/DataAvatar", fileName = "Avatar_1.asset")]
+public class ShopDataAvatar : AbsItemShop
+{
+    public bool isBaseAvatar = true;
+}
