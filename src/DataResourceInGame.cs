@@ -1,5 +1,4 @@
 using Sirenix.OdinInspector;
-using Sirenix.Serialization;
 using UnityEngine;
 
 [CreateAssetMenu(fileName = "DataInGame", menuName = "Data/DataResourceInGame", order = 2)]

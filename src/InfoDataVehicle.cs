@@ -1,8 +1,5 @@
 using UnityEngine;
-using UnityEngine.UI;
 using Sirenix.OdinInspector;
-using Sirenix.Serialization;
-using MivoVex;
 
 
 /// <summary>

@@ -1,7 +1,5 @@
 using UnityEngine;
 using Sirenix.OdinInspector;
-using Sirenix.Serialization;
-using MivoVex;
 
 /// <summary>
 /// Asset type for in-game shop items; all data comes from AbsItemShop.

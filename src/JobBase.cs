@@ -1,9 +1,6 @@
 using UnityEngine;
 using Sirenix.OdinInspector;
-using Sirenix.Serialization;
-using LibraryMivoVex;
 using System;
-using MivoVex;
 
 /// <summary>
 /// Base asset for a job; title and description are resolved through localization keys.

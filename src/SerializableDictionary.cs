@@ -3,6 +3,14 @@ using System.Collections.Generic;
 using Object = UnityEngine.Object;
 
 /// <summary>
+/// Dictionary base of the project's serializable dictionaries.
+/// </summary>
+[Serializable]
+public class SerializableDictionary<TKey, TValue> : Dictionary<TKey, TValue>
+{
+}
+
+/// <summary>
 /// Unity does not serialize an open generic type, so each key/value pairing gets its own closed,
 /// [Serializable] subclass.
 /// </summary>

@@ -1,8 +1,6 @@
 using UnityEngine;
 
 using Sirenix.OdinInspector;
-using Sirenix.Serialization;
-using MivoVex;
 
 /// <summary>
 /// Shop avatar; isBaseAvatar defaults to true on new assets.

@@ -1,4 +1,3 @@
-using MivoVex;
 using Sirenix.OdinInspector;
 using UnityEngine;
 

@@ -1,12 +1,6 @@
 using UnityEngine;
 
 using Sirenix.OdinInspector;
-using Sirenix.Serialization;
-
-using TMPro;
-using MivoVex;
-using UnityEngine.UI;
-using DG.Tweening;
 
 /// <summary>
 /// Shop drone; the per-level arrays are indexed by level, starting from 1.

@@ -1,7 +1,5 @@
 using UnityEngine;
 using Sirenix.OdinInspector;
-using Sirenix.Serialization;
-using MivoVex;
 
 [CreateAssetMenu(menuName = "DataShop/DataGunSet", fileName = "GunSet_1.asset")]
 public class ShopDataGunSet : AbsItemShop

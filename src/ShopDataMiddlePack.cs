@@ -1,7 +1,5 @@
 using UnityEngine;
 using Sirenix.OdinInspector;
-using Sirenix.Serialization;
-using MivoVex;
 
 /// <summary>
 /// Medium shop pack; adds only the avatar index.

@@ -286,6 +286,12 @@ namespace ILRuntime.Runtime.Generated {
         private static object get_Speed_0(ref object o) {
             return ((global::InfoDFAWaveMachineGun)o).Speed;
         }
+        private static unsafe StackObject* CopyToStack_Speed_0(ref object o, global::ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __ret, IList<object> __mStack) {
+            var result_of_this_method = ((global::InfoDFAWaveMachineGun)o).Speed;
+            __ret->ObjectType = global::ILRuntime.Runtime.Stack.ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
         private static void set_Speed_0(ref object o, object v) {
             var ins = (global::InfoDFAWaveMachineGun)o;
             // Unboxing needs the exact boxed type, so v must be a boxed float. A boxed double or
@@ -294,6 +300,14 @@ namespace ILRuntime.Runtime.Generated {
             // If the type is a struct, the cast above made a copy. Storing ins back into o is what
             // keeps the new value; without it the assignment is lost.
             o = ins;
+        }
+        private static unsafe StackObject* AssignFromStack_Speed_0(ref object o, global::ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack) {
+            global::ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            global::System.Single @Speed = *(float*)&ptr_of_this_method->Value;
+            var ins = (global::InfoDFAWaveMachineGun)o;
+            ins.Speed = @Speed;
+            o = ins;
+            return ptr_of_this_method;
         }
         private static object get_numBulletInPhase_1(ref object o) {
             return ((global::InfoDFAWaveMachineGun)o).numBulletInPhase;
@@ -327,10 +341,24 @@ namespace ILRuntime.Runtime.Generated {
         private static object get_angleBetweenDown_2(ref object o) {
             return ((global::InfoDFAWaveMachineGun)o).angleBetweenDown;
         }
+        private static unsafe StackObject* CopyToStack_angleBetweenDown_2(ref object o, global::ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __ret, IList<object> __mStack) {
+            var result_of_this_method = ((global::InfoDFAWaveMachineGun)o).angleBetweenDown;
+            __ret->ObjectType = global::ILRuntime.Runtime.Stack.ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
         private static void set_angleBetweenDown_2(ref object o, object v) {
             var ins = (global::InfoDFAWaveMachineGun)o;
             ins.angleBetweenDown = (global::System.Single)v;
             o = ins;
+        }
+        private static unsafe StackObject* AssignFromStack_angleBetweenDown_2(ref object o, global::ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack) {
+            global::ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            global::System.Single @angleBetweenDown = *(float*)&ptr_of_this_method->Value;
+            var ins = (global::InfoDFAWaveMachineGun)o;
+            ins.angleBetweenDown = @angleBetweenDown;
+            o = ins;
+            return ptr_of_this_method;
         }
         private static object get_idWeapon_3(ref object o) {
             return ((global::InfoDFAWaveMachineGun)o).idWeapon;
@@ -363,20 +391,48 @@ namespace ILRuntime.Runtime.Generated {
         private static object get_Damage_4(ref object o) {
             return ((global::InfoDFAWaveMachineGun)o).Damage;
         }
+        private static unsafe StackObject* CopyToStack_Damage_4(ref object o, global::ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __ret, IList<object> __mStack) {
+            var result_of_this_method = ((global::InfoDFAWaveMachineGun)o).Damage;
+            __ret->ObjectType = global::ILRuntime.Runtime.Stack.ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
         private static void set_Damage_4(ref object o, object v) {
             var ins = (global::InfoDFAWaveMachineGun)o;
             ins.Damage = (global::System.Single)v;
             // Same rule as Speed: the change survives only through this assignment back to o.
             o = ins;
         }
+        private static unsafe StackObject* AssignFromStack_Damage_4(ref object o, global::ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack) {
+            global::ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            global::System.Single @Damage = *(float*)&ptr_of_this_method->Value;
+            var ins = (global::InfoDFAWaveMachineGun)o;
+            ins.Damage = @Damage;
+            o = ins;
+            return ptr_of_this_method;
+        }
         private static object get_fireRate_5(ref object o) {
             return ((global::InfoDFAWaveMachineGun)o).fireRate;
+        }
+        private static unsafe StackObject* CopyToStack_fireRate_5(ref object o, global::ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* __ret, IList<object> __mStack) {
+            var result_of_this_method = ((global::InfoDFAWaveMachineGun)o).fireRate;
+            __ret->ObjectType = global::ILRuntime.Runtime.Stack.ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
         }
         private static void set_fireRate_5(ref object o, object v) {
             var ins = (global::InfoDFAWaveMachineGun)o;
             // fireRate follows the same copy-then-write-back rule. v must be a boxed float.
             ins.fireRate = (global::System.Single)v;
             o = ins;
+        }
+        private static unsafe StackObject* AssignFromStack_fireRate_5(ref object o, global::ILRuntime.Runtime.Intepreter.ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack) {
+            global::ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            global::System.Single @fireRate = *(float*)&ptr_of_this_method->Value;
+            var ins = (global::InfoDFAWaveMachineGun)o;
+            ins.fireRate = @fireRate;
+            o = ins;
+            return ptr_of_this_method;
         }
     }
 }

@@ -190,7 +190,7 @@ namespace ILRuntime.Runtime.Generated
 
 
             // cooldown and the float gain fields register a setter and a binding that refer to
-            // CopyToStack and AssignFromStack helpers declared in another part of this partial
+            // CopyToStack and AssignFromStack helpers declared further down in this
             // class.
             field = type.GetField("cooldown", flag);
             app.RegisterCLRFieldGetter(field, get_cooldown_0);
@@ -224,14 +224,111 @@ namespace ILRuntime.Runtime.Generated
         }
 
 
+        static unsafe StackObject* GetDiamondMultiple_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @percent = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            global::DataPiggyBank instance_of_this_method = (global::DataPiggyBank)typeof(global::DataPiggyBank).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.GetDiamondMultiple(@percent);
+
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
+        static unsafe StackObject* GetCoinMultiple_1(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @percent = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            global::DataPiggyBank instance_of_this_method = (global::DataPiggyBank)typeof(global::DataPiggyBank).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.GetCoinMultiple(@percent);
+
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
+        static unsafe StackObject* GetFuelRewardMultiple_2(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @percent = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            global::DataPiggyBank instance_of_this_method = (global::DataPiggyBank)typeof(global::DataPiggyBank).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.GetFuelRewardMultiple(@percent);
+
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
+        static unsafe StackObject* GetGoldCashRewardMultiple_3(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @percent = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            global::DataPiggyBank instance_of_this_method = (global::DataPiggyBank)typeof(global::DataPiggyBank).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.GetGoldCashRewardMultiple(@percent);
+
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
+
         static object get_cooldown_0(ref object o)
         {
             return ((global::DataPiggyBank)o).cooldown;
         }
 
+        static StackObject* CopyToStack_cooldown_0(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::DataPiggyBank)o).cooldown;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
         static void set_cooldown_0(ref object o, object v)
         {
             ((global::DataPiggyBank)o).cooldown = (System.Single)v;
+        }
+
+        static StackObject* AssignFromStack_cooldown_0(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @cooldown = *(float*)&ptr_of_this_method->Value;
+            ((global::DataPiggyBank)o).cooldown = @cooldown;
+            return ptr_of_this_method;
         }
 
         static object get_levelUnlock_1(ref object o)
@@ -271,9 +368,25 @@ namespace ILRuntime.Runtime.Generated
             return ((global::DataPiggyBank)o).gemGain1percent;
         }
 
+        static StackObject* CopyToStack_gemGain1percent_2(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::DataPiggyBank)o).gemGain1percent;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
         static void set_gemGain1percent_2(ref object o, object v)
         {
             ((global::DataPiggyBank)o).gemGain1percent = (System.Single)v;
+        }
+
+        static StackObject* AssignFromStack_gemGain1percent_2(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @gemGain1percent = *(float*)&ptr_of_this_method->Value;
+            ((global::DataPiggyBank)o).gemGain1percent = @gemGain1percent;
+            return ptr_of_this_method;
         }
 
         static object get_goldGain1Percent_3(ref object o)
@@ -281,9 +394,25 @@ namespace ILRuntime.Runtime.Generated
             return ((global::DataPiggyBank)o).goldGain1Percent;
         }
 
+        static StackObject* CopyToStack_goldGain1Percent_3(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::DataPiggyBank)o).goldGain1Percent;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
         static void set_goldGain1Percent_3(ref object o, object v)
         {
             ((global::DataPiggyBank)o).goldGain1Percent = (System.Single)v;
+        }
+
+        static StackObject* AssignFromStack_goldGain1Percent_3(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @goldGain1Percent = *(float*)&ptr_of_this_method->Value;
+            ((global::DataPiggyBank)o).goldGain1Percent = @goldGain1Percent;
+            return ptr_of_this_method;
         }
 
         static object get_fuelGain1Percent_4(ref object o)
@@ -291,9 +420,25 @@ namespace ILRuntime.Runtime.Generated
             return ((global::DataPiggyBank)o).fuelGain1Percent;
         }
 
+        static StackObject* CopyToStack_fuelGain1Percent_4(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::DataPiggyBank)o).fuelGain1Percent;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
         static void set_fuelGain1Percent_4(ref object o, object v)
         {
             ((global::DataPiggyBank)o).fuelGain1Percent = (System.Single)v;
+        }
+
+        static StackObject* AssignFromStack_fuelGain1Percent_4(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @fuelGain1Percent = *(float*)&ptr_of_this_method->Value;
+            ((global::DataPiggyBank)o).fuelGain1Percent = @fuelGain1Percent;
+            return ptr_of_this_method;
         }
 
         static object get_goldCashGain1percent_5(ref object o)
@@ -301,9 +446,25 @@ namespace ILRuntime.Runtime.Generated
             return ((global::DataPiggyBank)o).goldCashGain1percent;
         }
 
+        static StackObject* CopyToStack_goldCashGain1percent_5(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::DataPiggyBank)o).goldCashGain1percent;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
         static void set_goldCashGain1percent_5(ref object o, object v)
         {
             ((global::DataPiggyBank)o).goldCashGain1percent = (System.Single)v;
+        }
+
+        static StackObject* AssignFromStack_goldCashGain1percent_5(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @goldCashGain1percent = *(float*)&ptr_of_this_method->Value;
+            ((global::DataPiggyBank)o).goldCashGain1percent = @goldCashGain1percent;
+            return ptr_of_this_method;
         }
 
         static object get_gemValue_6(ref object o)
@@ -311,9 +472,25 @@ namespace ILRuntime.Runtime.Generated
             return ((global::DataPiggyBank)o).gemValue;
         }
 
+        static StackObject* CopyToStack_gemValue_6(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::DataPiggyBank)o).gemValue;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
         static void set_gemValue_6(ref object o, object v)
         {
             ((global::DataPiggyBank)o).gemValue = (System.Single)v;
+        }
+
+        static StackObject* AssignFromStack_gemValue_6(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @gemValue = *(float*)&ptr_of_this_method->Value;
+            ((global::DataPiggyBank)o).gemValue = @gemValue;
+            return ptr_of_this_method;
         }
 
 
@@ -385,7 +562,7 @@ namespace ILRuntime.Runtime.Generated
     {
         /// <summary>
         /// Registers the bonus-mode fields of DataResourceFever; the float fields rely on stack
-        /// helpers defined in another part of this partial class.
+        /// helpers defined further down in this class.
         /// </summary>
         public static unsafe void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
         {
@@ -418,9 +595,25 @@ namespace ILRuntime.Runtime.Generated
             return ((global::DataResourceFever)o).timeChangeState;
         }
 
+        static StackObject* CopyToStack_timeChangeState_0(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::DataResourceFever)o).timeChangeState;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
         static void set_timeChangeState_0(ref object o, object v)
         {
             ((global::DataResourceFever)o).timeChangeState = (System.Single)v;
+        }
+
+        static StackObject* AssignFromStack_timeChangeState_0(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @timeChangeState = *(float*)&ptr_of_this_method->Value;
+            ((global::DataResourceFever)o).timeChangeState = @timeChangeState;
+            return ptr_of_this_method;
         }
 
         static object get_waveAppearConcurrency_1(ref object o)
@@ -482,9 +675,25 @@ namespace ILRuntime.Runtime.Generated
             return ((global::DataResourceFever)o).deltaTimeSpawnEnemy;
         }
 
+        static StackObject* CopyToStack_deltaTimeSpawnEnemy_3(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::DataResourceFever)o).deltaTimeSpawnEnemy;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
         static void set_deltaTimeSpawnEnemy_3(ref object o, object v)
         {
             ((global::DataResourceFever)o).deltaTimeSpawnEnemy = (System.Single)v;
+        }
+
+        static StackObject* AssignFromStack_deltaTimeSpawnEnemy_3(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @deltaTimeSpawnEnemy = *(float*)&ptr_of_this_method->Value;
+            ((global::DataResourceFever)o).deltaTimeSpawnEnemy = @deltaTimeSpawnEnemy;
+            return ptr_of_this_method;
         }
 
 

@@ -13,8 +13,8 @@ namespace ILRuntime.Runtime.Generated
     unsafe partial class DataBossState_Binding
     {
         /// <summary>
-        /// Binds three DataBossState fields; speedAppear gets only a getter and setter, so
-        /// interpreted code without a stack binding goes through the boxed path.
+        /// Binds three DataBossState fields; speedAppear is a float, so its stack binding keeps
+        /// the value inline in the interpreter slot instead of going through the boxed path.
         /// </summary>
         public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
         {
@@ -29,7 +29,7 @@ namespace ILRuntime.Runtime.Generated
             app.RegisterCLRFieldGetter(field, get_listPattern_1);
             app.RegisterCLRFieldSetter(field, set_listPattern_1);
             app.RegisterCLRFieldBinding(field, CopyToStack_listPattern_1, AssignFromStack_listPattern_1);
-            // No stack binding is registered for this float field, unlike the two fields above.
+            // This float field's stack binding keeps the value inline, unlike the two fields above.
             field = type.GetField("speedAppear", flag);
             app.RegisterCLRFieldGetter(field, get_speedAppear_2);
             app.RegisterCLRFieldSetter(field, set_speedAppear_2);
@@ -99,12 +99,28 @@ namespace ILRuntime.Runtime.Generated
             return ((global::DataBossState)o).speedAppear;
         }
 
+        static StackObject* CopyToStack_speedAppear_2(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::DataBossState)o).speedAppear;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
         /// <summary>
         /// The boxed value must be a float exactly; unboxing an int or double here throws.
         /// </summary>
         static void set_speedAppear_2(ref object o, object v)
         {
             ((global::DataBossState)o).speedAppear = (System.Single)v;
+        }
+
+        static StackObject* AssignFromStack_speedAppear_2(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @speedAppear = *(float*)&ptr_of_this_method->Value;
+            ((global::DataBossState)o).speedAppear = @speedAppear;
+            return ptr_of_this_method;
         }
 
 

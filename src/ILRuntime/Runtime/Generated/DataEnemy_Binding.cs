@@ -6,7 +6,6 @@ using ILRuntime.CLR.Method;
 using ILRuntime.Runtime.Enviorment;
 using ILRuntime.Runtime.Intepreter;
 using ILRuntime.Runtime.Stack;
-using ILRuntime.Reflection;
 using ILRuntime.CLR.Utils;
 
 namespace ILRuntime.Runtime.Generated
@@ -123,6 +122,13 @@ namespace ILRuntime.Runtime.Generated
         {
             return ((global::DataEnemy)o).speedMove;
         }
+        static StackObject* CopyToStack_speedMove_0(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::DataEnemy)o).speedMove;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
         /// <summary>
         /// Unboxing cast requires exactly a boxed System.Single; a boxed int or double throws
         /// InvalidCastException rather than converting.
@@ -131,23 +137,58 @@ namespace ILRuntime.Runtime.Generated
         {
             ((global::DataEnemy)o).speedMove = (System.Single)v;
         }
+        static StackObject* AssignFromStack_speedMove_0(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @speedMove = *(float*)&ptr_of_this_method->Value;
+            ((global::DataEnemy)o).speedMove = @speedMove;
+            return ptr_of_this_method;
+        }
 
         static object get_speedMoveGrowFollowGameSpeed_1(ref object o)
         {
             return ((global::DataEnemy)o).speedMoveGrowFollowGameSpeed;
         }
+        static StackObject* CopyToStack_speedMoveGrowFollowGameSpeed_1(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::DataEnemy)o).speedMoveGrowFollowGameSpeed;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
         static void set_speedMoveGrowFollowGameSpeed_1(ref object o, object v)
         {
             ((global::DataEnemy)o).speedMoveGrowFollowGameSpeed = (System.Single)v;
+        }
+        static StackObject* AssignFromStack_speedMoveGrowFollowGameSpeed_1(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @speedMoveGrowFollowGameSpeed = *(float*)&ptr_of_this_method->Value;
+            ((global::DataEnemy)o).speedMoveGrowFollowGameSpeed = @speedMoveGrowFollowGameSpeed;
+            return ptr_of_this_method;
         }
 
         static object get_speedBulletGrowFollowGameSpeed_2(ref object o)
         {
             return ((global::DataEnemy)o).speedBulletGrowFollowGameSpeed;
         }
+        static StackObject* CopyToStack_speedBulletGrowFollowGameSpeed_2(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::DataEnemy)o).speedBulletGrowFollowGameSpeed;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
         static void set_speedBulletGrowFollowGameSpeed_2(ref object o, object v)
         {
             ((global::DataEnemy)o).speedBulletGrowFollowGameSpeed = (System.Single)v;
+        }
+        static StackObject* AssignFromStack_speedBulletGrowFollowGameSpeed_2(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @speedBulletGrowFollowGameSpeed = *(float*)&ptr_of_this_method->Value;
+            ((global::DataEnemy)o).speedBulletGrowFollowGameSpeed = @speedBulletGrowFollowGameSpeed;
+            return ptr_of_this_method;
         }
 
         static object get_damage_3(ref object o)
@@ -187,9 +228,23 @@ namespace ILRuntime.Runtime.Generated
         {
             return ((global::DataEnemy)o).hpBase;
         }
+        static StackObject* CopyToStack_hpBase_4(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::DataEnemy)o).hpBase;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
         static void set_hpBase_4(ref object o, object v)
         {
             ((global::DataEnemy)o).hpBase = (System.Single)v;
+        }
+        static StackObject* AssignFromStack_hpBase_4(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @hpBase = *(float*)&ptr_of_this_method->Value;
+            ((global::DataEnemy)o).hpBase = @hpBase;
+            return ptr_of_this_method;
         }
 
         static object get_crashDamage_5(ref object o)
@@ -246,18 +301,46 @@ namespace ILRuntime.Runtime.Generated
         {
             return ((global::DataEnemy)o).speedBullet;
         }
+        static StackObject* CopyToStack_speedBullet_7(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::DataEnemy)o).speedBullet;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
         static void set_speedBullet_7(ref object o, object v)
         {
             ((global::DataEnemy)o).speedBullet = (System.Single)v;
+        }
+        static StackObject* AssignFromStack_speedBullet_7(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @speedBullet = *(float*)&ptr_of_this_method->Value;
+            ((global::DataEnemy)o).speedBullet = @speedBullet;
+            return ptr_of_this_method;
         }
 
         static object get_timeDelayMove_8(ref object o)
         {
             return ((global::DataEnemy)o).timeDelayMove;
         }
+        static StackObject* CopyToStack_timeDelayMove_8(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::DataEnemy)o).timeDelayMove;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
         static void set_timeDelayMove_8(ref object o, object v)
         {
             ((global::DataEnemy)o).timeDelayMove = (System.Single)v;
+        }
+        static StackObject* AssignFromStack_timeDelayMove_8(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @timeDelayMove = *(float*)&ptr_of_this_method->Value;
+            ((global::DataEnemy)o).timeDelayMove = @timeDelayMove;
+            return ptr_of_this_method;
         }
 
         static object get_fastDie_9(ref object o)
@@ -291,9 +374,23 @@ namespace ILRuntime.Runtime.Generated
         {
             return ((global::DataEnemy)o).offsetDie;
         }
+        static StackObject* CopyToStack_offsetDie_10(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::DataEnemy)o).offsetDie;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
         static void set_offsetDie_10(ref object o, object v)
         {
             ((global::DataEnemy)o).offsetDie = (System.Single)v;
+        }
+        static StackObject* AssignFromStack_offsetDie_10(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @offsetDie = *(float*)&ptr_of_this_method->Value;
+            ((global::DataEnemy)o).offsetDie = @offsetDie;
+            return ptr_of_this_method;
         }
 
         static object get_itemSpawn_11(ref object o)
@@ -373,9 +470,23 @@ namespace ILRuntime.Runtime.Generated
         {
             return ((global::DataEnemy)o).hpMultiMax;
         }
+        static StackObject* CopyToStack_hpMultiMax_14(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::DataEnemy)o).hpMultiMax;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
         static void set_hpMultiMax_14(ref object o, object v)
         {
             ((global::DataEnemy)o).hpMultiMax = (System.Single)v;
+        }
+        static StackObject* AssignFromStack_hpMultiMax_14(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @hpMultiMax = *(float*)&ptr_of_this_method->Value;
+            ((global::DataEnemy)o).hpMultiMax = @hpMultiMax;
+            return ptr_of_this_method;
         }
 
 

@@ -7,7 +7,6 @@ using ILRuntime.CLR.Method;
 using ILRuntime.Runtime.Enviorment;
 using ILRuntime.Runtime.Intepreter;
 using ILRuntime.Runtime.Stack;
-using ILRuntime.Reflection;
 using ILRuntime.CLR.Utils;
 
 namespace ILRuntime.Runtime.Generated
@@ -336,6 +335,14 @@ namespace ILRuntime.Runtime.Generated
             return ((global::DataInputController)o).timeStartGame;
         }
 
+        static StackObject* CopyToStack_timeStartGame_1(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::DataInputController)o).timeStartGame;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
         /// <summary>
         /// Unboxing succeeds only when v is a boxed Single. A boxed double or int throws
         /// InvalidCastException, and so does null. A value such as 1.5 must therefore be passed as
@@ -344,6 +351,14 @@ namespace ILRuntime.Runtime.Generated
         static void set_timeStartGame_1(ref object o, object v)
         {
             ((global::DataInputController)o).timeStartGame = (System.Single)v;
+        }
+
+        static StackObject* AssignFromStack_timeStartGame_1(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @timeStartGame = *(float*)&ptr_of_this_method->Value;
+            ((global::DataInputController)o).timeStartGame = @timeStartGame;
+            return ptr_of_this_method;
         }
 
         /// <summary>
@@ -710,12 +725,28 @@ namespace ILRuntime.Runtime.Generated
             return ((global::DataInputController)o).speedWithDroneFreeze;
         }
 
+        static StackObject* CopyToStack_speedWithDroneFreeze_14(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::DataInputController)o).speedWithDroneFreeze;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
         /// <summary>
         /// The value must be a boxed Single, or the unboxing throws InvalidCastException.
         /// </summary>
         static void set_speedWithDroneFreeze_14(ref object o, object v)
         {
             ((global::DataInputController)o).speedWithDroneFreeze = (System.Single)v;
+        }
+
+        static StackObject* AssignFromStack_speedWithDroneFreeze_14(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @speedWithDroneFreeze = *(float*)&ptr_of_this_method->Value;
+            ((global::DataInputController)o).speedWithDroneFreeze = @speedWithDroneFreeze;
+            return ptr_of_this_method;
         }
 
         /// <summary>
@@ -756,12 +787,28 @@ namespace ILRuntime.Runtime.Generated
             return ((global::DataInputController)o).gameSpeedWithNitro;
         }
 
+        static StackObject* CopyToStack_gameSpeedWithNitro_16(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::DataInputController)o).gameSpeedWithNitro;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
         /// <summary>
         /// The value must be a boxed Single, or the unboxing throws InvalidCastException.
         /// </summary>
         static void set_gameSpeedWithNitro_16(ref object o, object v)
         {
             ((global::DataInputController)o).gameSpeedWithNitro = (System.Single)v;
+        }
+
+        static StackObject* AssignFromStack_gameSpeedWithNitro_16(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @gameSpeedWithNitro = *(float*)&ptr_of_this_method->Value;
+            ((global::DataInputController)o).gameSpeedWithNitro = @gameSpeedWithNitro;
+            return ptr_of_this_method;
         }
 
         /// <summary>
@@ -1001,12 +1048,28 @@ namespace ILRuntime.Runtime.Generated
             return ((global::DataInputController)o).speedRoad;
         }
 
+        static StackObject* CopyToStack_speedRoad_25(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::DataInputController)o).speedRoad;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
         /// <summary>
         /// The value must be a boxed Single, or the unboxing throws InvalidCastException.
         /// </summary>
         static void set_speedRoad_25(ref object o, object v)
         {
             ((global::DataInputController)o).speedRoad = (System.Single)v;
+        }
+
+        static StackObject* AssignFromStack_speedRoad_25(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @speedRoad = *(float*)&ptr_of_this_method->Value;
+            ((global::DataInputController)o).speedRoad = @speedRoad;
+            return ptr_of_this_method;
         }
 
         static object get_listSongDatas_26(ref object o)

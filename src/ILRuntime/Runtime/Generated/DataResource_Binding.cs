@@ -3,7 +3,6 @@ namespace ILRuntime.Runtime.Generated
     using global::System;
     using global::System.Collections.Generic;
     using global::System.Reflection;
-    using ILRuntime.Reflection;
     using ILRuntime.CLR.Method;
     using ILRuntime.Runtime.Stack;
     using ILRuntime.Runtime.Intepreter;

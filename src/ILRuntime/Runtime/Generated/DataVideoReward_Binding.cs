@@ -1,4 +1,3 @@
-using ILRuntime.Reflection;
 using ILRuntime.CLR.Utils;
 using ILRuntime.CLR.Method;
 using ILRuntime.Runtime.Enviorment;
@@ -160,6 +159,29 @@ namespace ILRuntime.Runtime.Generated
             return __ret + 1;
         }
 
+        static StackObject* GetFactorReward_3(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 3);
+            StackObject* ptr_of_this_method;
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @n = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            global::TypeGift @type = (global::TypeGift)typeof(global::TypeGift).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack), ILRuntime.CLR.Utils.Extensions.TypeFlags.IsEnum | ILRuntime.CLR.Utils.Extensions.TypeFlags.IsValueType);
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 3);
+            global::DataVideoReward instance_of_this_method = (global::DataVideoReward)typeof(global::DataVideoReward).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.GetFactorReward(type, n);
+
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
         static StackObject* get_adDescription_4(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
@@ -244,6 +266,22 @@ namespace ILRuntime.Runtime.Generated
             instance_of_this_method.CountFinishPopUp = value;
 
             return __ret;
+        }
+
+        static StackObject* PercentLike_9(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+            StackObject* ptr_of_this_method;
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            global::DataVideoReward instance_of_this_method = (global::DataVideoReward)typeof(global::DataVideoReward).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.PercentLike();
+
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
         }
 
         static StackObject* ResetCounter_10(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)

@@ -5,7 +5,6 @@ using global::ILRuntime.CLR.TypeSystem;
 using global::ILRuntime.Runtime.Enviorment;
 using global::ILRuntime.Runtime.Intepreter;
 using global::ILRuntime.Runtime.Stack;
-using global::ILRuntime.Reflection;
 using global::ILRuntime.CLR.Utils;
 
 namespace ILRuntime.Runtime.Generated
@@ -174,6 +173,14 @@ namespace ILRuntime.Runtime.Generated
             return ((global::InfoDFAWaveRocket)o).DistanceSlow;
         }
 
+        static StackObject* CopyToStack_DistanceSlow_1(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::InfoDFAWaveRocket)o).DistanceSlow;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
         static void set_DistanceSlow_1(ref object o, object v)
         {
             global::InfoDFAWaveRocket ins = (global::InfoDFAWaveRocket)o;
@@ -181,9 +188,27 @@ namespace ILRuntime.Runtime.Generated
             o = ins;
         }
 
+        static StackObject* AssignFromStack_DistanceSlow_1(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @DistanceSlow = *(float*)&ptr_of_this_method->Value;
+            global::InfoDFAWaveRocket ins = (global::InfoDFAWaveRocket)o;
+            ins.DistanceSlow = @DistanceSlow;
+            o = ins;
+            return ptr_of_this_method;
+        }
+
         static object get_maxHP_2(ref object o)
         {
             return ((global::InfoDFAWaveRocket)o).maxHP;
+        }
+
+        static StackObject* CopyToStack_maxHP_2(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::InfoDFAWaveRocket)o).maxHP;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
         }
 
         static void set_maxHP_2(ref object o, object v)
@@ -193,9 +218,27 @@ namespace ILRuntime.Runtime.Generated
             o = ins;
         }
 
+        static StackObject* AssignFromStack_maxHP_2(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @maxHP = *(float*)&ptr_of_this_method->Value;
+            global::InfoDFAWaveRocket ins = (global::InfoDFAWaveRocket)o;
+            ins.maxHP = @maxHP;
+            o = ins;
+            return ptr_of_this_method;
+        }
+
         static object get_Damage_3(ref object o)
         {
             return ((global::InfoDFAWaveRocket)o).Damage;
+        }
+
+        static StackObject* CopyToStack_Damage_3(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::InfoDFAWaveRocket)o).Damage;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
         }
 
         static void set_Damage_3(ref object o, object v)
@@ -205,9 +248,27 @@ namespace ILRuntime.Runtime.Generated
             o = ins;
         }
 
+        static StackObject* AssignFromStack_Damage_3(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @Damage = *(float*)&ptr_of_this_method->Value;
+            global::InfoDFAWaveRocket ins = (global::InfoDFAWaveRocket)o;
+            ins.Damage = @Damage;
+            o = ins;
+            return ptr_of_this_method;
+        }
+
         static object get_SpeedSlow_4(ref object o)
         {
             return ((global::InfoDFAWaveRocket)o).SpeedSlow;
+        }
+
+        static StackObject* CopyToStack_SpeedSlow_4(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::InfoDFAWaveRocket)o).SpeedSlow;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
         }
 
         static void set_SpeedSlow_4(ref object o, object v)
@@ -217,9 +278,27 @@ namespace ILRuntime.Runtime.Generated
             o = ins;
         }
 
+        static StackObject* AssignFromStack_SpeedSlow_4(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @SpeedSlow = *(float*)&ptr_of_this_method->Value;
+            global::InfoDFAWaveRocket ins = (global::InfoDFAWaveRocket)o;
+            ins.SpeedSlow = @SpeedSlow;
+            o = ins;
+            return ptr_of_this_method;
+        }
+
         static object get_SpeedFast_5(ref object o)
         {
             return ((global::InfoDFAWaveRocket)o).SpeedFast;
+        }
+
+        static StackObject* CopyToStack_SpeedFast_5(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::InfoDFAWaveRocket)o).SpeedFast;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
         }
 
         static void set_SpeedFast_5(ref object o, object v)
@@ -227,6 +306,16 @@ namespace ILRuntime.Runtime.Generated
             global::InfoDFAWaveRocket ins = (global::InfoDFAWaveRocket)o;
             ins.SpeedFast = (System.Single)v;
             o = ins;
+        }
+
+        static StackObject* AssignFromStack_SpeedFast_5(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @SpeedFast = *(float*)&ptr_of_this_method->Value;
+            global::InfoDFAWaveRocket ins = (global::InfoDFAWaveRocket)o;
+            ins.SpeedFast = @SpeedFast;
+            o = ins;
+            return ptr_of_this_method;
         }
 
         static object get_numSpawn_6(ref object o)

@@ -5,7 +5,6 @@ using global::ILRuntime.CLR.TypeSystem;
 using global::ILRuntime.Runtime.Enviorment;
 using global::ILRuntime.Runtime.Intepreter;
 using global::ILRuntime.Runtime.Stack;
-using global::ILRuntime.Reflection;
 using global::ILRuntime.CLR.Utils;
 
 namespace ILRuntime.Runtime.Generated
@@ -200,6 +199,14 @@ namespace ILRuntime.Runtime.Generated
             return ((global::InfoHeliosRocketWave)o).timeDelayWaiting;
         }
 
+        static StackObject* CopyToStack_timeDelayWaiting_2(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::InfoHeliosRocketWave)o).timeDelayWaiting;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
         static void set_timeDelayWaiting_2(ref object o, object v)
         {
             global::InfoHeliosRocketWave ins = (global::InfoHeliosRocketWave)o;
@@ -209,9 +216,28 @@ namespace ILRuntime.Runtime.Generated
             o = ins;
         }
 
+        static StackObject* AssignFromStack_timeDelayWaiting_2(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @timeDelayWaiting = *(float*)&ptr_of_this_method->Value;
+
+            global::InfoHeliosRocketWave ins = (global::InfoHeliosRocketWave)o;
+            ins.timeDelayWaiting = @timeDelayWaiting;
+            o = ins;
+            return ptr_of_this_method;
+        }
+
         static object get_fireRate_3(ref object o)
         {
             return ((global::InfoHeliosRocketWave)o).fireRate;
+        }
+
+        static StackObject* CopyToStack_fireRate_3(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::InfoHeliosRocketWave)o).fireRate;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
         }
 
         static void set_fireRate_3(ref object o, object v)
@@ -221,9 +247,28 @@ namespace ILRuntime.Runtime.Generated
             o = ins;
         }
 
+        static StackObject* AssignFromStack_fireRate_3(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @fireRate = *(float*)&ptr_of_this_method->Value;
+
+            global::InfoHeliosRocketWave ins = (global::InfoHeliosRocketWave)o;
+            ins.fireRate = @fireRate;
+            o = ins;
+            return ptr_of_this_method;
+        }
+
         static object get_timeWarning_4(ref object o)
         {
             return ((global::InfoHeliosRocketWave)o).timeWarning;
+        }
+
+        static StackObject* CopyToStack_timeWarning_4(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::InfoHeliosRocketWave)o).timeWarning;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
         }
 
         static void set_timeWarning_4(ref object o, object v)
@@ -231,6 +276,17 @@ namespace ILRuntime.Runtime.Generated
             global::InfoHeliosRocketWave ins = (global::InfoHeliosRocketWave)o;
             ins.timeWarning = (System.Single)v;
             o = ins;
+        }
+
+        static StackObject* AssignFromStack_timeWarning_4(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @timeWarning = *(float*)&ptr_of_this_method->Value;
+
+            global::InfoHeliosRocketWave ins = (global::InfoHeliosRocketWave)o;
+            ins.timeWarning = @timeWarning;
+            o = ins;
+            return ptr_of_this_method;
         }
 
         static object get_isRandomLand_5(ref object o)
@@ -272,11 +328,30 @@ namespace ILRuntime.Runtime.Generated
             return ((global::InfoHeliosRocketWave)o).Damage;
         }
 
+        static StackObject* CopyToStack_Damage_6(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::InfoHeliosRocketWave)o).Damage;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
         static void set_Damage_6(ref object o, object v)
         {
             global::InfoHeliosRocketWave ins = (global::InfoHeliosRocketWave)o;
             ins.Damage = (System.Single)v;
             o = ins;
+        }
+
+        static StackObject* AssignFromStack_Damage_6(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @Damage = *(float*)&ptr_of_this_method->Value;
+
+            global::InfoHeliosRocketWave ins = (global::InfoHeliosRocketWave)o;
+            ins.Damage = @Damage;
+            o = ins;
+            return ptr_of_this_method;
         }
 
 

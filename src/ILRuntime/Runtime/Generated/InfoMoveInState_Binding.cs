@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using ILRuntime.Reflection;
 using ILRuntime.CLR.Utils;
 using ILRuntime.CLR.Method;
 using ILRuntime.Runtime.Enviorment;
@@ -49,6 +48,15 @@ namespace ILRuntime.Runtime.Generated
         {
             return ((global::InfoMoveInState)o).speedMove;
         }
+
+        static unsafe StackObject* CopyToStack_speedMove_0(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::InfoMoveInState)o).speedMove;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
         /// <summary>
         /// The cast unboxes, so v must be a boxed float exactly. A boxed int or double throws
         /// InvalidCastException.
@@ -57,6 +65,15 @@ namespace ILRuntime.Runtime.Generated
         {
             ((global::InfoMoveInState)o).speedMove = (System.Single)v;
         }
+
+        static unsafe StackObject* AssignFromStack_speedMove_0(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @speedMove = *(float*)&ptr_of_this_method->Value;
+            ((global::InfoMoveInState)o).speedMove = speedMove;
+            return ptr_of_this_method;
+        }
+
         static object get_typeMove_1(ref object o)
         {
             return ((global::InfoMoveInState)o).typeMove;

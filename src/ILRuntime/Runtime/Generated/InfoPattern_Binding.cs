@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using ILRuntime.Reflection;
 using ILRuntime.CLR.Utils;
 using ILRuntime.CLR.Method;
 using ILRuntime.Runtime.Enviorment;
@@ -62,6 +61,15 @@ namespace ILRuntime.Runtime.Generated
         {
             return ((global::InfoPattern)o).timeTakeARestBetweenPattern;
         }
+
+        static unsafe StackObject* CopyToStack_timeTakeARestBetweenPattern_0(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::InfoPattern)o).timeTakeARestBetweenPattern;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
         /// <summary>
         /// The cast unboxes, so v must be a boxed float exactly; a boxed int or double throws
         /// InvalidCastException. The same holds for damage, fireRate, speedChangeLane and
@@ -71,22 +79,67 @@ namespace ILRuntime.Runtime.Generated
         {
             ((global::InfoPattern)o).timeTakeARestBetweenPattern = (System.Single)v;
         }
+
+        static unsafe StackObject* AssignFromStack_timeTakeARestBetweenPattern_0(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @timeTakeARestBetweenPattern = *(float*)&ptr_of_this_method->Value;
+            ((global::InfoPattern)o).timeTakeARestBetweenPattern = timeTakeARestBetweenPattern;
+            return ptr_of_this_method;
+        }
+
         static object get_damage_1(ref object o)
         {
             return ((global::InfoPattern)o).damage;
         }
+
+        static unsafe StackObject* CopyToStack_damage_1(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::InfoPattern)o).damage;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
         static void set_damage_1(ref object o, object v)
         {
             ((global::InfoPattern)o).damage = (System.Single)v;
         }
+
+        static unsafe StackObject* AssignFromStack_damage_1(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @damage = *(float*)&ptr_of_this_method->Value;
+            ((global::InfoPattern)o).damage = damage;
+            return ptr_of_this_method;
+        }
+
         static object get_fireRate_2(ref object o)
         {
             return ((global::InfoPattern)o).fireRate;
         }
+
+        static unsafe StackObject* CopyToStack_fireRate_2(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::InfoPattern)o).fireRate;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
         static void set_fireRate_2(ref object o, object v)
         {
             ((global::InfoPattern)o).fireRate = (System.Single)v;
         }
+
+        static unsafe StackObject* AssignFromStack_fireRate_2(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @fireRate = *(float*)&ptr_of_this_method->Value;
+            ((global::InfoPattern)o).fireRate = fireRate;
+            return ptr_of_this_method;
+        }
+
         static object get_numberBulletInOneWay_3(ref object o)
         {
             return ((global::InfoPattern)o).numberBulletInOneWay;
@@ -127,18 +180,54 @@ namespace ILRuntime.Runtime.Generated
         {
             return ((global::InfoPattern)o).speedChangeLane;
         }
+
+        static unsafe StackObject* CopyToStack_speedChangeLane_4(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::InfoPattern)o).speedChangeLane;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
         static void set_speedChangeLane_4(ref object o, object v)
         {
             ((global::InfoPattern)o).speedChangeLane = (System.Single)v;
         }
+
+        static unsafe StackObject* AssignFromStack_speedChangeLane_4(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @speedChangeLane = *(float*)&ptr_of_this_method->Value;
+            ((global::InfoPattern)o).speedChangeLane = speedChangeLane;
+            return ptr_of_this_method;
+        }
+
         static object get_numberPatternPlay_5(ref object o)
         {
             return ((global::InfoPattern)o).numberPatternPlay;
         }
+
+        static unsafe StackObject* CopyToStack_numberPatternPlay_5(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::InfoPattern)o).numberPatternPlay;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
         static void set_numberPatternPlay_5(ref object o, object v)
         {
             ((global::InfoPattern)o).numberPatternPlay = (System.Single)v;
         }
+
+        static unsafe StackObject* AssignFromStack_numberPatternPlay_5(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @numberPatternPlay = *(float*)&ptr_of_this_method->Value;
+            ((global::InfoPattern)o).numberPatternPlay = numberPatternPlay;
+            return ptr_of_this_method;
+        }
+
         static object get_listPointMove_6(ref object o)
         {
             // This returns the list object itself, so scripts that add or remove points change

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using ILRuntime.Reflection;
 using ILRuntime.CLR.Utils;
 using ILRuntime.CLR.Method;
 using ILRuntime.Runtime.Enviorment;
@@ -84,10 +83,28 @@ namespace ILRuntime.Runtime.Generated
         {
             return ((global::InforPattern)o).timeDelayChangeState;
         }
+
+        static unsafe StackObject* CopyToStack_timeDelayChangeState_1(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::InforPattern)o).timeDelayChangeState;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
         static void set_timeDelayChangeState_1(ref object o, object v)
         {
             ((global::InforPattern)o).timeDelayChangeState = (System.Single)v;
         }
+
+        static unsafe StackObject* AssignFromStack_timeDelayChangeState_1(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @timeDelayChangeState = *(float*)&ptr_of_this_method->Value;
+            ((global::InforPattern)o).timeDelayChangeState = timeDelayChangeState;
+            return ptr_of_this_method;
+        }
+
         static object get_skillsInPattern_2(ref object o)
         {
             // This returns the same dictionary the pattern holds, so script edits to skills apply
@@ -151,12 +168,29 @@ namespace ILRuntime.Runtime.Generated
         {
             return ((global::InforPattern)o).percentHP;
         }
+
+        static unsafe StackObject* CopyToStack_percentHP_4(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::InforPattern)o).percentHP;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
         /// <summary>
         /// v must be a boxed float exactly. A boxed int or double throws InvalidCastException.
         /// </summary>
         static void set_percentHP_4(ref object o, object v)
         {
             ((global::InforPattern)o).percentHP = (System.Single)v;
+        }
+
+        static unsafe StackObject* AssignFromStack_percentHP_4(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @percentHP = *(float*)&ptr_of_this_method->Value;
+            ((global::InforPattern)o).percentHP = percentHP;
+            return ptr_of_this_method;
         }
 
 

@@ -6,7 +6,6 @@ using ILRuntime.CLR.Method;
 using ILRuntime.Runtime.Enviorment;
 using ILRuntime.Runtime.Intepreter;
 using ILRuntime.Runtime.Stack;
-using ILRuntime.Reflection;
 using ILRuntime.CLR.Utils;
 using UnityEngine;
 namespace ILRuntime.Runtime.Generated
@@ -44,8 +43,8 @@ namespace ILRuntime.Runtime.Generated
             app.RegisterCLRFieldGetter(field, get_quantityCoinUpgrade_1);
             app.RegisterCLRFieldSetter(field, set_quantityCoinUpgrade_1);
             app.RegisterCLRFieldBinding(field, CopyToStack_quantityCoinUpgrade_1, AssignFromStack_quantityCoinUpgrade_1);
-            // fireRate and speedBullet register stack helpers that have no bodies in this class,
-            // which is why it is declared partial.
+            // fireRate and speedBullet are floats, so their stack helpers keep the value in the
+            // slot itself, tagged Float.
             field = type.GetField("fireRate", flag);
             app.RegisterCLRFieldGetter(field, get_fireRate_2);
             app.RegisterCLRFieldSetter(field, set_fireRate_2);
@@ -76,6 +75,23 @@ namespace ILRuntime.Runtime.Generated
             __intp.Free(ptr_of_this_method);
             var result_of_this_method = instance_of_this_method.content;
             return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
+
+        static StackObject* GetDuration_1(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+            var ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @level = ptr_of_this_method->Value;
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            ShopDataDrone instance_of_this_method = (ShopDataDrone)typeof(global::ShopDataDrone).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+
+            __intp.Free(ptr_of_this_method);
+            var result_of_this_method = instance_of_this_method.GetDuration(@level);
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
         }
         
         static object get_maxRank_0(ref object o)
@@ -141,20 +157,54 @@ namespace ILRuntime.Runtime.Generated
             return ((global::ShopDataDrone)o).fireRate;
         }
 
+        static StackObject* CopyToStack_fireRate_2(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            var result_of_this_method = ((global::ShopDataDrone)o).fireRate;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
 
         static void set_fireRate_2(ref object o, object v)
         {
             ((global::ShopDataDrone)o).fireRate = (System.Single)v;
+        }
+        static StackObject* AssignFromStack_fireRate_2(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single v;
+            v = *(float*)&ptr_of_this_method->Value;
+
+            ((global::ShopDataDrone)o).fireRate = v;
+            return ptr_of_this_method;
         }
         static object get_speedBullet_3(ref object o)
         {
             return ((global::ShopDataDrone)o).speedBullet;
         }
 
+        static StackObject* CopyToStack_speedBullet_3(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            var result_of_this_method = ((global::ShopDataDrone)o).speedBullet;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
 
         static void set_speedBullet_3(ref object o, object v)
         {
             ((global::ShopDataDrone)o).speedBullet = (System.Single)v;
+        }
+        static StackObject* AssignFromStack_speedBullet_3(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single v;
+            v = *(float*)&ptr_of_this_method->Value;
+
+            ((global::ShopDataDrone)o).speedBullet = v;
+            return ptr_of_this_method;
         }
         static object get_damageOverLevel_4(ref object o)
         {

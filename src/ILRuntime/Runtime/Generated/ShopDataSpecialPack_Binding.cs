@@ -5,7 +5,6 @@ using ILRuntime.Runtime.Enviorment;
 using ILRuntime.Runtime.Intepreter;
 using ILRuntime.CLR.Method;
 using ILRuntime.Runtime;
-using ILRuntime.Reflection;
 using ILRuntime.CLR.Utils;
 using ILRuntime.Runtime.Stack;
 #if DEBUG && !DISABLE_ILRUNTIME_DEBUG

@@ -473,6 +473,14 @@ namespace ILRuntime.Runtime.Generated
             return ((global::ShopDataVehicle)o).factorPointDistance;
         }
 
+        static StackObject* CopyToStack_factorPointDistance_11(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::ShopDataVehicle)o).factorPointDistance;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
         /// <summary>
         /// factorPointDistance is a float. The boxed value must be a System.Single; a boxed double
         /// or int throws on unboxing.
@@ -482,9 +490,25 @@ namespace ILRuntime.Runtime.Generated
             ((global::ShopDataVehicle)o).factorPointDistance = (System.Single)v;
         }
 
+        static StackObject* AssignFromStack_factorPointDistance_11(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @factorPointDistance = *(float*)&ptr_of_this_method->Value;
+            ((global::ShopDataVehicle)o).factorPointDistance = @factorPointDistance;
+            return ptr_of_this_method;
+        }
+
         static object get_factorPointDestroyEnemy_12(ref object o)
         {
             return ((global::ShopDataVehicle)o).factorPointDestroyEnemy;
+        }
+
+        static StackObject* CopyToStack_factorPointDestroyEnemy_12(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::ShopDataVehicle)o).factorPointDestroyEnemy;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
         }
 
         /// <summary>
@@ -493,6 +517,14 @@ namespace ILRuntime.Runtime.Generated
         static void set_factorPointDestroyEnemy_12(ref object o, object v)
         {
             ((global::ShopDataVehicle)o).factorPointDestroyEnemy = (System.Single)v;
+        }
+
+        static StackObject* AssignFromStack_factorPointDestroyEnemy_12(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @factorPointDestroyEnemy = *(float*)&ptr_of_this_method->Value;
+            ((global::ShopDataVehicle)o).factorPointDestroyEnemy = @factorPointDestroyEnemy;
+            return ptr_of_this_method;
         }
 
         static object get_factorCashValue_13(ref object o)

@@ -64,9 +64,26 @@ namespace ILRuntime.Runtime.Generated
         {
             return ((global::SlotSkill)o).timeDelay;
         }
+
+        static StackObject* CopyToStack_timeDelay_0(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::SlotSkill)o).timeDelay;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
         static void set_timeDelay_0(ref object o, object v)
         {
             ((global::SlotSkill)o).timeDelay = (System.Single)v;
+        }
+
+        static StackObject* AssignFromStack_timeDelay_0(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @timeDelay = *(float*)&ptr_of_this_method->Value;
+            ((global::SlotSkill)o).timeDelay = timeDelay;
+            return ptr_of_this_method;
         }
 
         /// <summary>

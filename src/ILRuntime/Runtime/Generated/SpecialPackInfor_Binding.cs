@@ -186,12 +186,30 @@ namespace ILRuntime.Runtime.Generated
             return ((global::SpecialPackInfor)o).newPrice;
         }
 
+        static StackObject* CopyToStack_newPrice_2(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::SpecialPackInfor)o).newPrice;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
         static void set_newPrice_2(ref object o, object v)
         {
             var ins = (global::SpecialPackInfor)o;
             // v must be a boxed float; a boxed double or int will not unbox to Single.
             ins.newPrice = (System.Single)v;
             o = ins;
+        }
+
+        static StackObject* AssignFromStack_newPrice_2(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            System.Single @newPrice = *(float*)&ptr_of_this_method->Value;
+            var ins = (global::SpecialPackInfor)o;
+            ins.newPrice = newPrice;
+            o = ins;
+            return ptr_of_this_method;
         }
 
         static object get_hourAvailable_3(ref object o)

@@ -1,0 +1,3 @@
+public enum Avatar_Index_Middle
+{
+}

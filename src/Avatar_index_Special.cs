@@ -1,0 +1,3 @@
+public enum Avatar_index_Special
+{
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Data.DX
+{
+    [Serializable]
+    public class DataUpdateVehicle
+    {
+    }
+}
