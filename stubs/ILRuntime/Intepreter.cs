@@ -20,7 +20,7 @@ namespace ILRuntime.Runtime.Intepreter
         public ILRuntime.Runtime.Enviorment.AppDomain AppDomain { get; }
 
         /// <summary>Objects that the stack slots refer to by index.</summary>
-        public IList<object> ManagedStack { get; } = new List<object>();
+        internal IList<object> ManagedStack { get; } = new List<object>();
 
         public static StackObject* Minus(StackObject* a, int b)
         {
@@ -41,13 +41,13 @@ namespace ILRuntime.Runtime.Intepreter
                     esp->ObjectType = ObjectTypes.Integer;
                     esp->Value = b ? 1 : 0;
                     break;
-                case int or short or ushort or byte or sbyte or char or uint when !isBox:
+                case int i when !isBox:
                     esp->ObjectType = ObjectTypes.Integer;
-                    esp->Value = Convert.ToInt32(obj is uint u ? unchecked((int)u) : obj);
+                    esp->Value = i;
                     break;
-                case long or ulong when !isBox:
+                case long l when !isBox:
                     esp->ObjectType = ObjectTypes.Long;
-                    *(long*)&esp->Value = obj is ulong ul ? unchecked((long)ul) : (long)obj;
+                    *(long*)&esp->Value = l;
                     break;
                 case float f when !isBox:
                     esp->ObjectType = ObjectTypes.Float;

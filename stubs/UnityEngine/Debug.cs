@@ -12,11 +12,6 @@ namespace UnityEngine
             Console.WriteLine(message);
         }
 
-        public static void LogError(object message)
-        {
-            Console.Error.WriteLine(message);
-        }
-
         public static void LogErrorFormat(Object context, string format, params object[] args)
         {
             Console.Error.WriteLine(string.Format(format, args));

@@ -28,14 +28,9 @@ namespace UnityEngine
 
     public class Component : Object
     {
-        public GameObject gameObject { get; internal set; }
     }
 
-    public class Behaviour : Component
-    {
-    }
-
-    public class MonoBehaviour : Behaviour
+    public class MonoBehaviour : Component
     {
     }
 
@@ -58,7 +53,6 @@ namespace UnityEngine
         public T AddComponent<T>() where T : Component
         {
             var component = Activator.CreateInstance<T>();
-            component.gameObject = this;
             component.name = name;
             components.Add(component);
             var awake = typeof(T).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
