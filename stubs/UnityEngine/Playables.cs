@@ -6,6 +6,10 @@ namespace UnityEngine.Playables
 {
     public class PlayableBehaviour
     {
+        internal PlayableBehaviour Copy()
+        {
+            return (PlayableBehaviour)MemberwiseClone();
+        }
     }
 
     public struct PlayableGraph
@@ -24,7 +28,7 @@ namespace UnityEngine.Playables
         /// <summary>A playable whose behaviour is a copy of template (a new T when it is null).</summary>
         public static ScriptPlayable<T> Create(PlayableGraph graph, T template)
         {
-            var copy = template == null ? new T() : (T)typeof(object).GetMethod("MemberwiseClone", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(template, null);
+            var copy = template == null ? new T() : (T)template.Copy();
             return new ScriptPlayable<T> { behaviour = copy };
         }
 
