@@ -21,7 +21,7 @@ public class DataBlock : Sirenix.OdinInspector.SerializedScriptableObject
     {
         if (rowNotRandomPosition.Count == 0)
         {
-            return false;
+            return true;
         }
         for (int i = 0; i < rowNotRandomPosition.Count; i++)
         {

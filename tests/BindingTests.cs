@@ -99,6 +99,6 @@ public class BindingTests
         Assert.Equal(false, domain.Invoke(canRandom, block, 5));
         Assert.Equal(true, domain.Invoke(canRandom, block, 3));
         block.rowNotRandomPosition.Clear();
-        Assert.Equal(false, domain.Invoke(canRandom, block, 3));
+        Assert.Equal(true, domain.Invoke(canRandom, block, 3));
     }
 }
