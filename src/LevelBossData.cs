@@ -95,8 +95,7 @@ public class LevelBossData : ScriptableObject
     public int IncreaseScoreBoss()
     {
         float value = UnityEngine.Random.Range(0f, percentIncreaseScoreBoss);
-        int output = (int)((float)this.bossScoreOriginal * value);
-        return output;
+        return (int)(this.bossScoreOriginal * value);
     }
 
     /// <summary>
